@@ -103,7 +103,7 @@ namespace Synelin.Checkout.API.Test
                 DropOptionRequest = new DropOptionRequest
                 {
                     DropRateListID = rateListId,
-                    TypeOfService = EnumTypeOfService.MicroZhip,
+                    TypeOfService = EnumTypeOfService.MicroTalrador,
                     ModeOfDelivery = modeOfDelivery,
                     DepartureDate = new DateAndTime
                     {
@@ -160,7 +160,7 @@ namespace Synelin.Checkout.API.Test
                 {
                     DropRateListID = rateListId,
                     ConfirmDropOptions = selectedDropOptions,
-                    TypeOfService = EnumTypeOfService.MicroZhip,
+                    TypeOfService = EnumTypeOfService.MicroTalrador,
                     ModeOfDelivery = modeOfDelivery,
                     FreightAccount = "100000",
                     OrderNumber = "500000",

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace Synelin.Checkout.Models
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.22.0 (Newtonsoft.Json v11.0.0.0)")]
     public class OptionData 
     {

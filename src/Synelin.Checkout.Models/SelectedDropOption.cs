@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace Synelin.Checkout.Models
 {
+    using System = global::System;
     /// <summary>
     /// Information on the seleceted drop option.
     /// </summary>

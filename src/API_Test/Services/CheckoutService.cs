@@ -16,11 +16,15 @@ namespace Synelin.Checkout.API.Test.Services
         string _apiKey = string.Empty;
         XmlService _xmlService = new XmlService();
 
+        // if SYNELIN_CHECKOUT_API_URL is set: use that endpoint
         // if _testMode: use test endpoint
         string _baseUrl
         {
             get
             {
+                var url = Environment.GetEnvironmentVariable("SYNELIN_CHECKOUT_API_URL");
+                if (!string.IsNullOrEmpty(url))
+                    return url;
                 if (_testMode)
                     return "https://checkoutapi-test.example"; // newest api
                 return "https://checkoutapi.example"; // newest api

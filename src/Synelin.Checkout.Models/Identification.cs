@@ -1,0 +1,12 @@
+namespace Synelin.Checkout.Models
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.22.0 (Newtonsoft.Json v11.0.0.0)")]
+    public class Identification 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("ApiKey", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        
+        public string ApiKey { get; set; }
+    
+    }
+
+}
