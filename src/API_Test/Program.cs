@@ -129,8 +129,7 @@ namespace Synelin.Checkout.API.Test
                 }
             };
 
-            var response = await synelinCheckoutService.GetDropOptionsAsync(synelinDropOptionRequestMessage);
-            return response;
+            return await synelinCheckoutService.GetDropOptionsAsync(synelinDropOptionRequestMessage);
         }
 
         private static async Task<SynelinDropOptionConfirmationResponseMessage> ConfirmDropOptionsAsync(string messageId, string rateListId, EnumModeOfDelivery modeOfDelivery, List<ConfirmDropOption> selectedDropOptions, string optionalDropPointId)
@@ -209,8 +208,7 @@ namespace Synelin.Checkout.API.Test
                 }
             };
 
-            var response = await synelinCheckoutService.ConfirmDropOptionsAsync(synelinDropOptionConfirmationRequestMessage);
-            return response;
+            return await synelinCheckoutService.ConfirmDropOptionsAsync(synelinDropOptionConfirmationRequestMessage);
         }
     }
 }
